@@ -1,0 +1,120 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
+using System.Web;
+using System.Web.Caching;
+using System.Web.Script.Serialization;
+using System.Web.Script.Services;
+using System.Web.Services;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using PelnoTec.Entity;
+
+
+namespace PelnoTec.WebService
+{
+    /// <summary>
+    /// Summary description for ControlPanel
+    /// </summary>
+    [WebService(Namespace = "http://tempuri.org/")]
+    [WebServiceBinding(ConformsTo = WsiProfiles.BasicProfile1_1)]
+    [System.ComponentModel.ToolboxItem(false)]
+    [System.Web.Script.Services.ScriptService]
+    public partial class ControlPanel : System.Web.Services.WebService
+    {
+         
+        [WebMethod]
+        public string CheckRole(string Name, string PassWord)
+        {
+            try
+            {
+                ZalreRex3DataContext ObjZalreRex3DataContext = new ZalreRex3DataContext();
+                var _Result=ObjZalreRex3DataContext.Users.FirstOrDefault(s => s.Username == Name && s.Password == PassWord);
+                if (_Result != null) 
+                    return Convert.ToString(((Convert.ToInt32(_Result.UserTypeID) + 6665)*30) + "/" + ((Convert.ToInt32(_Result.CompanyID) + 8555)*25464));
+               
+                return "-20";
+
+            }
+            catch (Exception ex)
+            {
+                return ex.Message.ToString();
+            }
+        }
+      public int _UserID { get; set; }
+      
+      public ControlPanel()
+        {
+          if (System.Web.HttpContext.Current.Request.Cookies["UserID"]!=null)
+              _UserID = Convert.ToInt32(System.Web.HttpContext.Current.Request.Cookies["UserID"].Value)/16663 - 7564 ;
+        }
+        [WebMethod]
+        public ArrayList GetCitiesForCountry(string _CountryId)
+        {
+            ZalreRex3DataContext db = new ZalreRex3DataContext();
+            ArrayList Result = new ArrayList();
+            string sName, sValue;
+            int countryId = Convert.ToInt32(_CountryId);
+            List<City> lstCity = (from x in db.Cities where x.CountryID == countryId & x.Show == true orderby x.Name_Unused select x).ToList();
+            foreach (City objCity in lstCity)
+            {
+                sName = objCity.Name_Unused;
+                sValue = objCity.CityID.ToString();
+                Result.Add(new ListItem(sName, sValue));
+            }
+            return Result;
+        }
+
+        [WebMethod]
+        public Object GetOfferTypesForCompany(string _CompanyID)
+        {
+            ZalreRex3DataContext db = new ZalreRex3DataContext();
+            JavaScriptSerializer javaScriptSerializer = new JavaScriptSerializer();
+            int comapnyId = Convert.ToInt32(_CompanyID);
+            var lstOfferTypes = (from o in db.OfferTypes
+                                              from c in db.CompanyOfferTypes
+                                               where o.OfferTypeID == c.OfferTypeID && c.Active == true
+                                              where c.CompanyID == comapnyId
+                                              where o.Show == true
+                                              select new { o.OfferTypeID, o.Name_Unused }).ToList();
+            string result = javaScriptSerializer.Serialize(lstOfferTypes);
+           return result ;
+        }
+
+        [WebMethod]
+        public ArrayList GetCountriesForOfferDetailType(string _OfferDetailTypeId)
+        {
+            ZalreRex3DataContext db = new ZalreRex3DataContext();
+            ArrayList Result = new ArrayList();
+            string sName, sValue;
+            var lstCountry = (from x in db.CP_Lists where x.DetailTypeID==_OfferDetailTypeId select new { x.CountryID, x.CountryName }).Distinct().ToList();
+            foreach (var objCountry in lstCountry)
+            {
+                sName = objCountry.CountryName;
+                sValue = objCountry.CountryID.ToString();
+                Result.Add(new ListItem(sName, sValue));
+            }
+            return Result;
+        }
+        [WebMethod]
+        public ArrayList GetDetailsForOfferDetailType(string _OfferDetailTypeId, string _CountryId, string _CityId)
+        {
+            ZalreRex3DataContext db = new ZalreRex3DataContext();
+            ArrayList Result = new ArrayList();
+            string sName, sValue;
+            int CountryId = Convert.ToInt32(_CountryId);
+            int CityId = Convert.ToInt32(_CityId );
+            var lstCountry = (from x in db.CP_Lists where x.DetailTypeID == _OfferDetailTypeId & (x.CountryID == ((int?) CountryId) & x.CityID == ((int?) CityId))  select new { x.DetailID, x.DetailName }).Distinct().OrderBy(x=>x.DetailName).ToList();
+            foreach (var objCountry in lstCountry)
+            {
+                sName = objCountry.DetailName;
+                sValue = objCountry.DetailID.ToString();
+                Result.Add(new ListItem(sName, sValue));
+            }
+            return Result;
+        }
+    }
+}
