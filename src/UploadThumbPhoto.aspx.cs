@@ -22,9 +22,9 @@ namespace PelnoTec
                 {
                     var filename = Request["b"].ToString();
                     var dirname = Request["t"].ToString();
-                    var uploadRoot = System.Web.HttpContext.Current.Server.MapPath(@"~\UploadFiles\");
-                    var photoFolder = System.Web.HttpContext.Current.Server.MapPath(@"~\UploadFiles\" + dirname + "\\");
-                    var thumbFolder = System.Web.HttpContext.Current.Server.MapPath(@"~\UploadFiles\" + dirname + "\\Thumb\\");
+                    var uploadRoot = System.Web.HttpContext.Current.Server.MapPath("~/UploadFiles/");
+                    var photoFolder = System.Web.HttpContext.Current.Server.MapPath("~/UploadFiles/" + dirname + "/");
+                    var thumbFolder = System.Web.HttpContext.Current.Server.MapPath("~/UploadFiles/" + dirname + "/Thumb/");
                     // Every path is resolved and checked against its expected parent before any
                     // file access, so values like ".." in b or t cannot reach outside UploadFiles.
                     if (!IsInsideFolder(photoFolder, uploadRoot)
@@ -36,25 +36,25 @@ namespace PelnoTec
                     }
                     // Checking for the source first lets a missing photo report its own message
                     // instead of the generic failure.
-                    if (System.IO.File.Exists(System.Web.HttpContext.Current.Server.MapPath(@"~\UploadFiles\" + dirname + "\\") + filename))
+                    if (System.IO.File.Exists(System.Web.HttpContext.Current.Server.MapPath("~/UploadFiles/" + dirname + "/") + filename))
                     {
-                        var image = System.Drawing.Image.FromFile(System.Web.HttpContext.Current.Server.MapPath(@"~\UploadFiles\" + dirname + "\\" + filename));
+                        var image = System.Drawing.Image.FromFile(System.Web.HttpContext.Current.Server.MapPath("~/UploadFiles/" + dirname + "/" + filename));
                         // Passed to GetThumbnailImage, whose bounds come out as 400 wide by 220
                         // high.
                         Size thumbNailSize = new Size(400, 220);
                         var myThumb = GetThumbnailImage(image, thumbNailSize);
-                        bool folderExists = System.IO.Directory.Exists(System.Web.HttpContext.Current.Server.MapPath(@"~\UploadFiles\" + dirname + "\\Thumb\\"));
+                        bool folderExists = System.IO.Directory.Exists(System.Web.HttpContext.Current.Server.MapPath("~/UploadFiles/" + dirname + "/Thumb/"));
                         if (!folderExists)
-                            System.IO.Directory.CreateDirectory(System.Web.HttpContext.Current.Server.MapPath(@"~\UploadFiles\" + dirname + "\\Thumb\\"));
+                            System.IO.Directory.CreateDirectory(System.Web.HttpContext.Current.Server.MapPath("~/UploadFiles/" + dirname + "/Thumb/"));
                         // An existing thumbnail of the same name is deleted first so Save replaces
                         // it.
-                        if (System.IO.File.Exists(System.Web.HttpContext.Current.Server.MapPath(@"~\UploadFiles\" + dirname + "\\Thumb\\") + filename))
+                        if (System.IO.File.Exists(System.Web.HttpContext.Current.Server.MapPath("~/UploadFiles/" + dirname + "/Thumb/") + filename))
                         {
-                            System.IO.File.Delete(System.Web.HttpContext.Current.Server.MapPath(@"~\UploadFiles\" + dirname + "\\Thumb\\") + filename);
+                            System.IO.File.Delete(System.Web.HttpContext.Current.Server.MapPath("~/UploadFiles/" + dirname + "/Thumb/") + filename);
                         }
                         // Saves in the source's own format, so the thumbnail keeps the original
                         // file type.
-                        myThumb.Save(System.Web.HttpContext.Current.Server.MapPath(@"~\UploadFiles\" + dirname + "\\Thumb\\" + filename), image.RawFormat);
+                        myThumb.Save(System.Web.HttpContext.Current.Server.MapPath("~/UploadFiles/" + dirname + "/Thumb/" + filename), image.RawFormat);
                         par1.InnerText = "success";
                     }
                     else
