@@ -11,10 +11,6 @@ using PelnoTec.Entity;
 
 namespace PelnoTec.WebService
 {
-    [WebService(Namespace = "http://tempuri.org/")]
-    [WebServiceBinding(ConformsTo = WsiProfiles.BasicProfile1_1)]
-    [System.ComponentModel.ToolboxItem(false)]
-    [ScriptService]
 
 
     public partial class ControlPanel : System.Web.Services.WebService

@@ -8,10 +8,6 @@ using PelnoTec.Entity;
 
 namespace PelnoTec.WebService
 {
-    [WebService(Namespace = "http://tempuri.org/")]
-    [WebServiceBinding(ConformsTo = WsiProfiles.BasicProfile1_1)]
-    [System.Web.Script.Services.ScriptService]
-    [ToolboxItem(false)]
     public partial class ControlPanel : System.Web.Services.WebService
     {
         /// <summary>

@@ -12,11 +12,7 @@ namespace PelnoTec.WebService
     /// <summary>
     /// Summary description for ControlPanel
     /// </summary>
-    [WebService(Namespace = "http://tempuri.org/")]
-    [WebServiceBinding(ConformsTo = WsiProfiles.BasicProfile1_1)]
-    [System.ComponentModel.ToolboxItem(false)]
-     [System.Web.Script.Services.ScriptService]
-    public class ControlPanel : System.Web.Services.WebService
+    public partial class ControlPanel : System.Web.Services.WebService
     {
 
         /// <summary>
