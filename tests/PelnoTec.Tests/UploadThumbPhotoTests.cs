@@ -15,7 +15,7 @@ namespace PelnoTec.Tests
         public UploadThumbPhotoTests(Site site)
         {
             this.site = site;
-            folderPath = Path.Combine(Site.Root, "src", "UploadFiles", folder);
+            folderPath = Path.Combine(site.Path, "UploadFiles", folder);
             Directory.CreateDirectory(folderPath);
         }
 
