@@ -151,7 +151,7 @@ namespace PelnoTec.WebService
                     var NewOfferCruisesCity = new OfferCruisesCity()
                     {
                         CityID = newDetails.CityID,
-                        OfferCruiseID = newCruise.OfferCruiseID,
+                        OfferCruise = newCruise,
                         Show = true,
                         PeriodID = newDetails.PeriodID
 

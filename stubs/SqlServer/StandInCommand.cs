@@ -3,9 +3,12 @@
 // SELECT, CONVERT(type, x) as CAST(x AS type), SCOPE_IDENTITY() as last_insert_rowid(), and
 // "EXEC @RETURN_VALUE = [dbo].[Proc] @A = @p0, ..." as an insert into the view [Proc], whose
 // INSTEAD OF INSERT trigger in the schema holds the procedure's body; @RETURN_VALUE is then 0.
+// The parameters are SQL Server's own (SqlParameter, which takes a return value), handed to SQLite
+// as its parameters when the command runs.
 using System;
 using System.Data;
 using System.Data.Common;
+using System.Data.SqlClient;
 using System.Linq;
 using System.Text.RegularExpressions;
 using Mono.Data.Sqlite;
@@ -15,6 +18,7 @@ namespace PelnoTec.SqlServerStandIn
     public sealed class StandInCommand : DbCommand
     {
         private readonly SqliteCommand inner;
+        private readonly SqlCommand parameters = new SqlCommand();
         private StandInConnection connection;
         private StandInTransaction transaction;
 
@@ -29,7 +33,7 @@ namespace PelnoTec.SqlServerStandIn
         public override CommandType CommandType { get { return inner.CommandType; } set { inner.CommandType = value; } }
         public override bool DesignTimeVisible { get; set; }
         public override UpdateRowSource UpdatedRowSource { get { return inner.UpdatedRowSource; } set { inner.UpdatedRowSource = value; } }
-        protected override DbParameterCollection DbParameterCollection { get { return inner.Parameters; } }
+        protected override DbParameterCollection DbParameterCollection { get { return parameters.Parameters; } }
 
         protected override DbConnection DbConnection
         {
@@ -51,7 +55,7 @@ namespace PelnoTec.SqlServerStandIn
             }
         }
 
-        protected override DbParameter CreateDbParameter() { return inner.CreateParameter(); }
+        protected override DbParameter CreateDbParameter() { return parameters.CreateParameter(); }
         public override void Cancel() { inner.Cancel(); }
         public override void Prepare() { }
 
@@ -91,18 +95,24 @@ namespace PelnoTec.SqlServerStandIn
                     + ") VALUES (" + string.Join(", ", arguments.Select(a => a.Groups[2].Value)) + ")";
             }
             inner.CommandText = sql;
+            inner.Parameters.Clear();
+            foreach (SqlParameter parameter in parameters.Parameters)
+                if (parameter.Direction != ParameterDirection.ReturnValue)
+                    inner.Parameters.Add(new SqliteParameter(parameter.ParameterName, parameter.DbType) { Value = parameter.Value });
             return exec.Success;
         }
 
         private void SetReturnValue(bool procedure)
         {
-            if (procedure && inner.Parameters.Contains("@RETURN_VALUE"))
-                inner.Parameters["@RETURN_VALUE"].Value = 0;
+            if (procedure && parameters.Parameters.Contains("@RETURN_VALUE"))
+                parameters.Parameters["@RETURN_VALUE"].Value = 0;
         }
 
         public static string Rewrite(string sql)
         {
             sql = sql.Replace("[dbo].", "").Replace("SCOPE_IDENTITY()", "last_insert_rowid()");
+            // An insert and the SELECT of its new key come as two statements parted by a blank line.
+            sql = Regex.Replace(sql, @"\r?\n\r?\n(?=SELECT\b)", ";\n");
             for (int at; (at = sql.IndexOf("CONVERT(", StringComparison.Ordinal)) >= 0; )
             {
                 int comma = FindAtDepth(sql, at + 8, ',');
