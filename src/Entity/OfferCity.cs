@@ -178,12 +178,15 @@ namespace PelnoTec.Entity
 		}
 		
 		/// <summary>
-		/// Two rows for the same offer, country and city are equal, so Distinct() drops repeats.
+		/// Two rows not yet saved (no OfferCityID) for the same offer, country and city are equal,
+		/// so Distinct() drops repeats. A saved row equals only itself: the change tracker keeps
+		/// its rows by equality, and a deleted row must not stand for a new one of the same place.
 		/// </summary>
 		public override bool Equals(object obj)
 		{
 			var other = obj as OfferCity;
-			return other != null && other._OfferID == this._OfferID && other._CountryID == this._CountryID && other._CityID == this._CityID;
+			return ReferenceEquals(this, other) || (other != null && other._OfferCityID == 0 && this._OfferCityID == 0
+				&& other._OfferID == this._OfferID && other._CountryID == this._CountryID && other._CityID == this._CityID);
 		}
 		
 		public override int GetHashCode()

@@ -556,7 +556,7 @@ namespace PelnoTec.WebService
 
                      //all--out==4
                      else if ((db.Cities.Where(x => x.CityID == offer.Company.CityID).FirstOrDefault().CountryID == offer.TargetNationaltyID
-                         && NewList3Un.FirstOrDefault().CountryID == offer.TargetNationaltyID)
+                         && NewList3Un.FirstOrDefault().CountryID != offer.TargetNationaltyID)
                          || (offer.TargetNationaltyID == null
                          && NewList3Un.FirstOrDefault().CountryID != db.Cities.Where(x => x.CityID == offer.Company.CityID).FirstOrDefault().CountryID))
                     {
