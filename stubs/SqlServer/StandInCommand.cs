@@ -108,7 +108,7 @@ namespace PelnoTec.SqlServerStandIn
                 parameters.Parameters["@RETURN_VALUE"].Value = 0;
         }
 
-        public static string Rewrite(string sql)
+        private static string Rewrite(string sql)
         {
             sql = sql.Replace("[dbo].", "").Replace("SCOPE_IDENTITY()", "last_insert_rowid()");
             // An insert and the SELECT of its new key come as two statements parted by a blank line.
