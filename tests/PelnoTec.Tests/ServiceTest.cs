@@ -46,7 +46,7 @@ namespace PelnoTec.Tests
 
         protected static void Sql(string sql)
         {
-            new ZalreRex3DataContext().ExecuteCommand(sql);
+            Db().ExecuteCommand(sql);
         }
 
         protected static ZalreRex3DataContext Db()
