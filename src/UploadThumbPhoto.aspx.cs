@@ -55,6 +55,8 @@ namespace PelnoTec
                         // Saves in the source's own format, so the thumbnail keeps the original
                         // file type.
                         myThumb.Save(System.Web.HttpContext.Current.Server.MapPath("~/UploadFiles/" + dirname + "/Thumb/" + filename), image.RawFormat);
+                        myThumb.Dispose();
+                        image.Dispose();
                         par1.InnerText = "success";
                     }
                     else
@@ -139,6 +141,7 @@ namespace PelnoTec
 
             System.Drawing.Rectangle rect = new System.Drawing.Rectangle(0, 0, widthScaled, heightScaled);
             g.DrawImage(OriginalImage, rect, 0, 0, originalWidth, originalHeight, System.Drawing.GraphicsUnit.Pixel);
+            g.Dispose();
 
             return bitMap;
         }

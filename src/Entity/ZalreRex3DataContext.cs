@@ -12,6 +12,8 @@ namespace PelnoTec.Entity
 		
 		private static System.Data.Linq.Mapping.MappingSource mappingSource = new AttributeMappingSource();
 		
+		private readonly DbConnection connection;
+		
 		/// <summary>
 		/// Connects through the provider that the config's ZalreRex3ConnectionString entry names:
 		/// LINQ to SQL takes a connection other than SqlConnection only as a DbConnection object.
@@ -19,6 +21,7 @@ namespace PelnoTec.Entity
 		public ZalreRex3DataContext() : 
 				base(CreateConnection(), mappingSource)
 		{
+			this.connection = this.Connection;
 		}
 		
 		private static DbConnection CreateConnection()
@@ -27,6 +30,13 @@ namespace PelnoTec.Entity
 			DbConnection connection = DbProviderFactories.GetFactory(settings.ProviderName).CreateConnection();
 			connection.ConnectionString = settings.ConnectionString;
 			return connection;
+		}
+		
+		/// <summary>Closes the connection that the context made, rolling back a transaction left open.</summary>
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing) this.connection.Dispose();
+			base.Dispose(disposing);
 		}
 		
 		public Table<User> Users { get { return this.GetTable<User>(); } }

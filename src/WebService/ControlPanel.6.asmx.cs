@@ -61,7 +61,9 @@ namespace PelnoTec.WebService
         [WebMethod]
         public void AddOfferDetails(object jsonarray)
         {
-            ZalreRex3DataContext _db = new ZalreRex3DataContext();
+            using ZalreRex3DataContext _db = new ZalreRex3DataContext();
+            _db.Connection.Open();
+            _db.Transaction = _db.Connection.BeginTransaction();
             JavaScriptSerializer serializer = new JavaScriptSerializer();
             object[] lar = (object[])serializer.DeserializeObject(jsonarray.ToString());
             List<OfferCity> City = new List<OfferCity>();
@@ -283,6 +285,7 @@ namespace PelnoTec.WebService
             }
             y.Date_Add = DateTime.Now;
             _db.SubmitChanges();
+            _db.Transaction.Commit();
 
 
 

@@ -116,7 +116,7 @@ namespace PelnoTec.WebService
                 }
             }
                
-            offerData.Date_Add = DateTime.Now;
+            offerData.Date_Edit = DateTime.Now;
             _dbContext.SubmitChanges();
         }
     }

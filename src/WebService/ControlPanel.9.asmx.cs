@@ -26,7 +26,9 @@ namespace PelnoTec.WebService
         [WebMethod()]
         public void UpdateOfferDetails(object jsonarray)
         {
-            PelnoTec.Entity.ZalreRex3DataContext db = new PelnoTec.Entity.ZalreRex3DataContext();
+            using PelnoTec.Entity.ZalreRex3DataContext db = new PelnoTec.Entity.ZalreRex3DataContext();
+            db.Connection.Open();
+            db.Transaction = db.Connection.BeginTransaction();
             JavaScriptSerializer ser = new JavaScriptSerializer();
 
             var _newList = new List<OfferDetails>();
@@ -273,14 +275,14 @@ namespace PelnoTec.WebService
 
                          if (_OfferCruisesCities != null)
                          {
-                             _OfferCruisesCities.CityID = _newList.Where(w => w.CityID>0).FirstOrDefault().CityID;
-                             _OfferCruisesCities.PeriodID = _newList.Where(w => w.PeriodID > 0).FirstOrDefault().PeriodID;
+                             _OfferCruisesCities.CityID = NewList3_Cruise.Where(w => w.ID == edit.OfferCruiseID).FirstOrDefault().CityID;
+                             _OfferCruisesCities.PeriodID = edit.PeriodID;
                          }
                          else
                          {
                              OfferCruisesCity objOfferCruisesCity = new OfferCruisesCity
                              {
-                                 CityID = _newList.Where(w => w.CityID > 0).FirstOrDefault().CityID,
+                                 CityID = NewList3_Cruise.Where(w => w.ID == edit.OfferCruiseID).FirstOrDefault().CityID,
                                  OfferCruiseID = editsub.OfferCruiseID,
                                  Show = true,
                                  PeriodID = editsub.PeriodID
@@ -309,6 +311,7 @@ namespace PelnoTec.WebService
                  foreach (var item in _OfferCruise)
                  {
                      db.OfferCruises.DeleteOnSubmit(item);
+                     db.OfferCruisesCities.DeleteAllOnSubmit(item.OfferCruisesCities);
                  }
              }
             
@@ -328,6 +331,7 @@ namespace PelnoTec.WebService
                 t.UserID_Add = _UserID;
                 db.OfferCruises.InsertOnSubmit(t);
                 db.SubmitChanges();
+                db.OfferCruisesCities.InsertOnSubmit(new OfferCruisesCity { CityID = item.CityID, OfferCruiseID = t.OfferCruiseID, Show = true, PeriodID = item.PeriodID });
                                  
              }
 
@@ -583,6 +587,7 @@ namespace PelnoTec.WebService
              
              offer.Date_Edit = DateTime.Now;
              db.SubmitChanges(); 
+             db.Transaction.Commit();
         }
 
     }

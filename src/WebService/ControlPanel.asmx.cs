@@ -34,22 +34,25 @@ namespace PelnoTec.WebService
                 ZalreRex3DataContext ObjZalreRex3DataContext = new ZalreRex3DataContext();
                 var _Result=ObjZalreRex3DataContext.Users.FirstOrDefault(s => s.Username == Name && s.Password == PassWord);
                 if (_Result != null) 
+                {
+                    System.Web.Security.FormsAuthentication.SetAuthCookie(_Result.UserID.ToString(), false);
                     return Convert.ToString(((Convert.ToInt32(_Result.UserTypeID) + 6665)*30) + "/" + ((Convert.ToInt32(_Result.CompanyID) + 8555)*25464));
+                }
                
                 return "-20";
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                return ex.Message.ToString();
+                throw;
             }
         }
       public int _UserID { get; set; }
       
       public ControlPanel()
         {
-          if (System.Web.HttpContext.Current.Request.Cookies["UserID"]!=null)
-              _UserID = Convert.ToInt32(System.Web.HttpContext.Current.Request.Cookies["UserID"].Value)/16663 - 7564 ;
+          if (System.Web.HttpContext.Current.Request.IsAuthenticated)
+              _UserID = Convert.ToInt32(System.Web.HttpContext.Current.User.Identity.Name);
         }
         [WebMethod]
         public ArrayList GetCitiesForCountry(string _CountryId)

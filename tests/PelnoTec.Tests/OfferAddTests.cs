@@ -59,6 +59,15 @@ namespace PelnoTec.Tests
         }
 
         [Fact]
+        public void AddOfferDetailsThatFailsAddsNothing()
+        {
+            Sql("UPDATE Company SET CityID = NULL");
+            Assert.False(Send("AddOfferDetails", new { jsonarray = "[" + Detail(1, 100, 1, 10) + "]" }).IsSuccessStatusCode);
+            var db = Db();
+            Assert.Equal(new[] { 0, 0 }, new[] { db.OfferHotels.Count(), db.OfferCities.Count() });
+        }
+
+        [Fact]
         public void AddOfferCategoriesAndStartDaysInsertTheRows()
         {
             Call("AddOfferCategories", new { jsonarray = "[{\"OfferID\":7,\"CategoryID\":70},{\"OfferID\":7,\"CategoryID\":71}]" });

@@ -77,13 +77,14 @@ namespace PelnoTec.Tests
         {
             Call("UpdateOfferDetails", new { jsonarray = "[" + string.Join(",",
                 OfferAddTests.Detail(1, 102, 1, 10, id: 1), OfferAddTests.Detail(1, 103, 1, 11),
-                OfferAddTests.Detail(2, 6, 1, 11, id: 1), OfferAddTests.Detail(3, 52, 1, 10, id: 1),
+                OfferAddTests.Detail(2, 6, 1, 11, id: 1), OfferAddTests.Detail(3, 52, 1, 11, id: 1, period: 5), OfferAddTests.Detail(3, 53, 1, 10, period: 6),
                 OfferAddTests.Detail(4, 301, 1, 11), OfferAddTests.Detail(5, 401, 1, 10, id: 1)) + "]" });
             var db = Db();
             Assert.Equal(new[] { "1 102 42", "3 103 " }, db.OfferHotels.OrderBy(h => h.OfferHotelID).ToList().Select(h => h.OfferHotelID + " " + h.HotelID + " " + h.UserID_Edit));
             Assert.Equal(new[] { "1 6 11" }, db.OfferHotelLevels.ToList().Select(l => l.OfferHotelLevelID + " " + l.LevelID + " " + l.CityID));
-            Assert.Equal(new[] { "1 52" }, db.OfferCruises.ToList().Select(c => c.OfferCruiseID + " " + c.CruiseID));
-            Assert.Equal(new[] { "1 10" }, db.OfferCruisesCities.ToList().Select(c => c.OfferCruiseID + " " + c.CityID));
+            Assert.Equal(new[] { "1 52", "3 53" }, db.OfferCruises.ToList().Select(c => c.OfferCruiseID + " " + c.CruiseID));
+            // Each cruise's city row takes that cruise's own city and period.
+            Assert.Equal(new[] { "1 11 5", "3 10 6" }, db.OfferCruisesCities.ToList().Select(c => c.OfferCruiseID + " " + c.CityID + " " + c.PeriodID));
             Assert.Equal(new[] { 301 }, db.OfferSightseeingtours.Select(t => t.SightseeingtoursID));
             Assert.Equal(new[] { "1 401 1" }, db.OfferGeneralDetails.ToList().Select(g => g.OfferGeneralDetailsID + " " + g.GeneralDetailsID + " " + g.CountryID));
             Assert.Equal(new int?[] { 10, 11 }, db.OfferCities.Where(c => c.OfferID == 7).Select(c => c.CityID).OrderBy(c => c));
@@ -104,6 +105,18 @@ namespace PelnoTec.Tests
             Sql("UPDATE Offers SET OfferTypeID = " + offerType + ", TargetNationaltyID = " + (target?.ToString() ?? "NULL"));
             Call("UpdateOfferDetails", new { jsonarray = "[" + string.Join(",", countries.Select(c => OfferAddTests.Detail(1, 100 + c, c, c * 10))) + "]" });
             Assert.Equal(section, Db().Offers.Single().OfferSectionID);
+            // No cruise was sent: the offer's cruises go, and their city rows with them.
+            Assert.Empty(Db().OfferCruisesCities);
+        }
+
+        [Fact]
+        public void UpdateOfferDetailsThatFailsLeavesTheOfferAsItWas()
+        {
+            Sql("UPDATE Company SET CityID = NULL");
+            Assert.False(Send("UpdateOfferDetails", new { jsonarray = "[" + OfferAddTests.Detail(1, 102, 1, 10) + "]" }).IsSuccessStatusCode);
+            var db = Db();
+            Assert.Equal(new[] { 100, 101 }, db.OfferHotels.Select(h => h.HotelID).OrderBy(h => h));
+            Assert.Equal(new int?[] { 20 }, db.OfferCities.Select(c => c.CityID));
         }
     }
 }
