@@ -20,8 +20,8 @@ namespace PelnoTec
             {
                 try
                 {
-                    var filename = Request["b"].ToString();
-                    var dirname = Request["t"].ToString();
+                    var filename = Request["b"];
+                    var dirname = Request["t"];
                     var uploadRoot = System.Web.HttpContext.Current.Server.MapPath("~/UploadFiles/");
                     var photoFolder = System.Web.HttpContext.Current.Server.MapPath("~/UploadFiles/" + dirname + "/");
                     var thumbFolder = System.Web.HttpContext.Current.Server.MapPath("~/UploadFiles/" + dirname + "/Thumb/");
@@ -84,43 +84,42 @@ namespace PelnoTec
         }
 
         /// <summary>
-        /// Shrinks to fit within the box keeping aspect ratio and never enlarges. Despite their
-        /// names, thumbMaxHeight holds the width limit and thumbMaxWidth the height limit. Example
+        /// Shrinks to fit within the box keeping aspect ratio and never enlarges. Example
         /// with 400x220: an 800x600 image scales to 400x300, height exceeds 220, so it becomes 220
         /// high and 293 wide.
         /// </summary>
         public static System.Drawing.Image GetThumbnailImage(System.Drawing.Image OriginalImage, System.Drawing.Size ThumbSize)
         {
             //'obtaining original image dimensions   
-            int thumbMaxHeight = ThumbSize.Width;
-            int thumbMaxWidth = ThumbSize.Height;
+            int thumbMaxWidth = ThumbSize.Width;
+            int thumbMaxHeight = ThumbSize.Height;
             int originalWidth = OriginalImage.Width;
             int originalHeight = OriginalImage.Height;
             int heightScaled, widthScaled;
             double factor;
 
-            if (originalWidth > thumbMaxHeight)
+            if (originalWidth > thumbMaxWidth)
             {
-                widthScaled = thumbMaxHeight;
-                factor = (double)originalHeight / (double)originalWidth;
+                widthScaled = thumbMaxWidth;
+                factor = (double)originalHeight / originalWidth;
                 heightScaled = (int)(widthScaled * factor);
                 // Fitting by width can still leave the height too tall, so height becomes the
                 // limiting side.
-                if (heightScaled > thumbMaxWidth)
+                if (heightScaled > thumbMaxHeight)
                 {
-                    heightScaled = thumbMaxWidth;
-                    factor = (double)originalWidth / (double)originalHeight;
+                    heightScaled = thumbMaxHeight;
+                    factor = (double)originalWidth / originalHeight;
                     widthScaled = (int)(heightScaled * factor);
                 }
             }
-            else if (originalHeight > thumbMaxWidth)
+            else if (originalHeight > thumbMaxHeight)
             {
-                heightScaled = thumbMaxWidth;
-                factor = (double)originalWidth / (double)originalHeight;
+                heightScaled = thumbMaxHeight;
+                factor = (double)originalWidth / originalHeight;
                 widthScaled = (int)(heightScaled * factor);
-                if (widthScaled > thumbMaxHeight)
+                if (widthScaled > thumbMaxWidth)
                 {
-                    widthScaled = thumbMaxHeight;
+                    widthScaled = thumbMaxWidth;
                     factor = (double)originalHeight / originalWidth;
                     heightScaled = (int)(widthScaled * factor);
                 }
