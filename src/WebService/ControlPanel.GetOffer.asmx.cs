@@ -79,8 +79,7 @@ namespace PelnoTec.WebService
             // The result is serialized to a JSON string here, and because the method is a
             // ScriptService call, ASP.NET AJAX wraps that string again, so the client has to parse
             // it a second time. A missing offer serializes as "null".
-            string Dump = ser.Serialize(result);
-            return Dump;
+            return ser.Serialize(result);
         }
     }
 }

@@ -44,9 +44,7 @@ namespace PelnoTec.WebService {
             // added.
             foreach (var i in query)
             {
-                string output = serializer.Serialize(i);
-
-                returns.Add(output);
+                returns.Add(serializer.Serialize(i));
             }
 
             return serializer.Serialize(returns);
@@ -70,9 +68,7 @@ namespace PelnoTec.WebService {
 
             foreach (var i in query)
             {
-                string output = serializer.Serialize(i);
-
-                returns.Add(output);
+                returns.Add(serializer.Serialize(i));
             }
 
             return serializer.Serialize(returns);

@@ -94,13 +94,10 @@ namespace PelnoTec.WebService
                 // Each row is serialized to its own JSON string first, so the outer array holds
                 // strings, not objects. A client must parse twice: once for the array, then once
                 // per element.
-                string result2 = oSerializerOutter.Serialize(result);
-                list.Add(result2);
+                list.Add(oSerializerOutter.Serialize(result));
             }
 
-            object result3 = oSerializerOutter.Serialize(list);
-
-            return result3;
+            return oSerializerOutter.Serialize(list);
         }
     }
 }

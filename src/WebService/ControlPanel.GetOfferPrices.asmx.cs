@@ -28,7 +28,7 @@ namespace PelnoTec.WebService
             ZalreRex3DataContext dataContext = new ZalreRex3DataContext();
             ArrayList totalItemResults = new ArrayList();
             // ToList runs the query once, here; an offer with no rows gives an empty list.
-            var ss = dataContext.OfferPrices.Where(x => x.OfferID == OfferId).Select(x => new
+            var prices = dataContext.OfferPrices.Where(x => x.OfferID == OfferId).Select(x => new
             {
                 x.AgeRangeID,
                 x.CurrencyID,
@@ -58,16 +58,14 @@ namespace PelnoTec.WebService
                 x.UserID_Add,
                 x.UserID_Edit
             }).ToList();
-            foreach (var a in ss)
+            foreach (var a in prices)
             {
-                var OfferPrices = ser.Serialize(a);
-                totalItemResults.Add(OfferPrices);
+                totalItemResults.Add(ser.Serialize(a));
             }
             // Each element of the list is already a JSON string, so this produces a JSON array of
             // strings, not of objects; a caller must parse the outer text, then parse each element
             // again.
-            var result = ser.Serialize(totalItemResults);
-            return result;
+            return ser.Serialize(totalItemResults);
 
 
         }

@@ -59,14 +59,11 @@ namespace PelnoTec.WebService
         {
             ZalreRex3DataContext db = new ZalreRex3DataContext();
             ArrayList Result = new ArrayList();
-            string sName, sValue;
             int countryId = Convert.ToInt32(_CountryId);
             List<City> lstCity = (from x in db.Cities where x.CountryID == countryId & x.Show == true orderby x.Name_Unused select x).ToList();
             foreach (City objCity in lstCity)
             {
-                sName = objCity.Name_Unused;
-                sValue = objCity.CityID.ToString();
-                Result.Add(new ListItem(sName, sValue));
+                Result.Add(new ListItem(objCity.Name_Unused, objCity.CityID.ToString()));
             }
             return Result;
         }
@@ -76,15 +73,14 @@ namespace PelnoTec.WebService
         {
             ZalreRex3DataContext db = new ZalreRex3DataContext();
             JavaScriptSerializer javaScriptSerializer = new JavaScriptSerializer();
-            int comapnyId = Convert.ToInt32(_CompanyID);
+            int companyId = Convert.ToInt32(_CompanyID);
             var lstOfferTypes = (from o in db.OfferTypes
                                               from c in db.CompanyOfferTypes
                                                where o.OfferTypeID == c.OfferTypeID && c.Active == true
-                                              where c.CompanyID == comapnyId
+                                              where c.CompanyID == companyId
                                               where o.Show == true
                                               select new { o.OfferTypeID, o.Name_Unused }).ToList();
-            string result = javaScriptSerializer.Serialize(lstOfferTypes);
-           return result ;
+            return javaScriptSerializer.Serialize(lstOfferTypes);
         }
 
         [WebMethod]
@@ -92,13 +88,10 @@ namespace PelnoTec.WebService
         {
             ZalreRex3DataContext db = new ZalreRex3DataContext();
             ArrayList Result = new ArrayList();
-            string sName, sValue;
             var lstCountry = (from x in db.CP_Lists where x.DetailTypeID==_OfferDetailTypeId select new { x.CountryID, x.CountryName }).Distinct().ToList();
             foreach (var objCountry in lstCountry)
             {
-                sName = objCountry.CountryName;
-                sValue = objCountry.CountryID.ToString();
-                Result.Add(new ListItem(sName, sValue));
+                Result.Add(new ListItem(objCountry.CountryName, objCountry.CountryID.ToString()));
             }
             return Result;
         }
@@ -107,15 +100,12 @@ namespace PelnoTec.WebService
         {
             ZalreRex3DataContext db = new ZalreRex3DataContext();
             ArrayList Result = new ArrayList();
-            string sName, sValue;
             int CountryId = Convert.ToInt32(_CountryId);
             int CityId = Convert.ToInt32(_CityId );
-            var lstCountry = (from x in db.CP_Lists where x.DetailTypeID == _OfferDetailTypeId & (x.CountryID == ((int?) CountryId) & x.CityID == ((int?) CityId))  select new { x.DetailID, x.DetailName }).Distinct().OrderBy(x=>x.DetailName).ToList();
-            foreach (var objCountry in lstCountry)
+            var lstDetails = (from x in db.CP_Lists where x.DetailTypeID == _OfferDetailTypeId & (x.CountryID == CountryId & x.CityID == CityId)  select new { x.DetailID, x.DetailName }).Distinct().OrderBy(x=>x.DetailName).ToList();
+            foreach (var objDetail in lstDetails)
             {
-                sName = objCountry.DetailName;
-                sValue = objCountry.DetailID.ToString();
-                Result.Add(new ListItem(sName, sValue));
+                Result.Add(new ListItem(objDetail.DetailName, objDetail.DetailID.ToString()));
             }
             return Result;
         }
