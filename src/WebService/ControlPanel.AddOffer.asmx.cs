@@ -18,11 +18,10 @@ namespace PelnoTec.WebService
             JavaScriptSerializer serializer = new JavaScriptSerializer();
             ZalreRex3DataContext _ZalreRex3DataContext = new ZalreRex3DataContext();
             ArrayList json_array = new ArrayList();
-            var myCategary = _ZalreRex3DataContext.OfferTypeCategories.ToList();
-            foreach (var NewCategary in myCategary)
+            var myCategories = _ZalreRex3DataContext.OfferTypeCategories.ToList();
+            foreach (var NewCategory in myCategories)
             {
-                string json = serializer.Serialize(NewCategary);
-                json_array.Add(json);
+                json_array.Add(serializer.Serialize(NewCategory));
 
 
             }
@@ -52,10 +51,9 @@ namespace PelnoTec.WebService
             offer.Active = true;
             db.Offers.InsertOnSubmit(offer);
             db.SubmitChanges();
-            var tmp = offer.OfferID;
-            if (offer.OfferCode == "") offer.OfferCode = db.Companies.FirstOrDefault(x => x.CompanyID == offer.CompanyID).CompanyCode + tmp.ToString();
+            if (offer.OfferCode == "") offer.OfferCode = db.Companies.FirstOrDefault(x => x.CompanyID == offer.CompanyID).CompanyCode + offer.OfferID.ToString();
             db.SubmitChanges();
-            return tmp;
+            return offer.OfferID;
         }
 
         [WebMethod]
@@ -65,13 +63,13 @@ namespace PelnoTec.WebService
             _db.Connection.Open();
             _db.Transaction = _db.Connection.BeginTransaction();
             JavaScriptSerializer serializer = new JavaScriptSerializer();
-            object[] lar = (object[])serializer.DeserializeObject(jsonarray.ToString());
-            List<OfferCity> City = new List<OfferCity>();
+            object[] parsedobject = (object[])serializer.DeserializeObject(jsonarray.ToString());
+            List<OfferCity> offerCities = new List<OfferCity>();
             var _newList = new List<OfferDetails>();
             List<Country> listOfCountry = new List<Country>();
-            for (int i = 0; i < lar.Count(); i++)
+            for (int i = 0; i < parsedobject.Count(); i++)
             {
-                OfferDetails NewOfferDetails = serializer.ConvertToType<OfferDetails>(lar[i]);
+                OfferDetails NewOfferDetails = serializer.ConvertToType<OfferDetails>(parsedobject[i]);
                 _newList.Add(NewOfferDetails);
             }
             foreach (var newDetails in _newList)
@@ -100,7 +98,7 @@ namespace PelnoTec.WebService
                         CityID = newDetails.CityID,
                         OfferID = newDetails.OfferID
                     };
-                    City.Add(item);
+                    offerCities.Add(item);
 
 
                 }
@@ -129,7 +127,7 @@ namespace PelnoTec.WebService
                         CityID = newDetails.CityID,
                         OfferID = newDetails.OfferID
                     };
-                    City.Add(item);
+                    offerCities.Add(item);
 
 
                 }
@@ -165,7 +163,7 @@ namespace PelnoTec.WebService
                         CityID = newDetails.CityID,
                         OfferID = newDetails.OfferID
                     };
-                    City.Add(item);
+                    offerCities.Add(item);
 
 
                 }
@@ -195,7 +193,7 @@ namespace PelnoTec.WebService
                         CityID = newDetails.CityID,
                         OfferID = newDetails.OfferID
                     };
-                    City.Add(item);
+                    offerCities.Add(item);
 
 
                 }
@@ -223,13 +221,13 @@ namespace PelnoTec.WebService
                         CityID = newDetails.CityID,
                         OfferID = newDetails.OfferID
                     };
-                    City.Add(item);
+                    offerCities.Add(item);
 
 
                 }
             }
-            var finalist = City.Distinct().ToList();
-            foreach (var item in finalist)
+            var distinctCities = offerCities.Distinct().ToList();
+            foreach (var item in distinctCities)
             {
 
                 _db.OfferCities.InsertOnSubmit(item);
@@ -238,52 +236,52 @@ namespace PelnoTec.WebService
             }
             _db.SubmitChanges();
             _db.Refresh(RefreshMode.OverwriteCurrentValues);
-            var myListOfCounty = listOfCountry.Distinct().ToList();
-            var y = _db.Offers.FirstOrDefault(x => x.OfferID == _newList.FirstOrDefault().OfferID);
+            var distinctCountries = listOfCountry.Distinct().ToList();
+            var offer = _db.Offers.FirstOrDefault(x => x.OfferID == _newList.FirstOrDefault().OfferID);
 
-            if (y.OfferTypeID == 1 || y.OfferTypeID == 2)
+            if (offer.OfferTypeID == 1 || offer.OfferTypeID == 2)
             {
 
-                if (y.OfferTypeID == 1)
+                if (offer.OfferTypeID == 1)
                 {
-                    y.OfferSectionID = 1;
+                    offer.OfferSectionID = 1;
                 }
-                if (y.OfferTypeID == 2)
+                if (offer.OfferTypeID == 2)
                 {
-                    y.OfferSectionID = 2;
+                    offer.OfferSectionID = 2;
                 }
             }
             else
             {
 
 
-                if (myListOfCounty.Count() == 1)
+                if (distinctCountries.Count() == 1)
                 {
-                    var desCountryId = _db.Cities.FirstOrDefault(x => x.CityID == y.Company.CityID).CountryID;
-                    if ((desCountryId == y.TargetNationaltyID && myListOfCounty.FirstOrDefault().CountryID == y.TargetNationaltyID) || (y.TargetNationaltyID == null && desCountryId == myListOfCounty.FirstOrDefault().CountryID))
+                    var companyCountryId = _db.Cities.FirstOrDefault(x => x.CityID == offer.Company.CityID).CountryID;
+                    if ((companyCountryId == offer.TargetNationaltyID && distinctCountries.FirstOrDefault().CountryID == offer.TargetNationaltyID) || (offer.TargetNationaltyID == null && companyCountryId == distinctCountries.FirstOrDefault().CountryID))
                     {
-                        y.OfferSectionID = 3;
+                        offer.OfferSectionID = 3;
                     }
-                    else if ((desCountryId == y.TargetNationaltyID && myListOfCounty.FirstOrDefault().CountryID != y.TargetNationaltyID) || (y.TargetNationaltyID == null && desCountryId != myListOfCounty.FirstOrDefault().CountryID))
+                    else if ((companyCountryId == offer.TargetNationaltyID && distinctCountries.FirstOrDefault().CountryID != offer.TargetNationaltyID) || (offer.TargetNationaltyID == null && companyCountryId != distinctCountries.FirstOrDefault().CountryID))
                     {
-                        y.OfferSectionID = 4;
+                        offer.OfferSectionID = 4;
                     }
                     else
                     {
-                        y.OfferSectionID = 5;
+                        offer.OfferSectionID = 5;
                     }
 
                 }
-                if (myListOfCounty.Count() > 1)
+                if (distinctCountries.Count() > 1)
                 {
-                    Country promo = myListOfCounty.FirstOrDefault(x => x.Promotion == true);
+                    Country promo = distinctCountries.FirstOrDefault(x => x.Promotion == true);
                     if (promo == null)
-                        y.OfferSectionID = 4;
+                        offer.OfferSectionID = 4;
                     else
-                        y.OfferSectionID = 5;
+                        offer.OfferSectionID = 5;
                 }
             }
-            y.Date_Add = DateTime.Now;
+            offer.Date_Add = DateTime.Now;
             _db.SubmitChanges();
             _db.Transaction.Commit();
 
@@ -297,10 +295,10 @@ namespace PelnoTec.WebService
         {
             ZalreRex3DataContext _db = new ZalreRex3DataContext();
             JavaScriptSerializer serializer = new JavaScriptSerializer();
-            object[] lar = (object[])serializer.DeserializeObject(jsonarray.ToString());
-            for (int i = 0; i < lar.Count(); i++)
+            object[] parsedobject = (object[])serializer.DeserializeObject(jsonarray.ToString());
+            for (int i = 0; i < parsedobject.Count(); i++)
             {
-                OfferCategory NewOfferCategory = serializer.ConvertToType<OfferCategory>(lar[i]);
+                OfferCategory NewOfferCategory = serializer.ConvertToType<OfferCategory>(parsedobject[i]);
                 NewOfferCategory.Date_Add = DateTime.Now;
                 NewOfferCategory.UserID_Add = _UserID;
                 NewOfferCategory.UserID_Edit = null;
@@ -318,10 +316,10 @@ namespace PelnoTec.WebService
         {
             ZalreRex3DataContext _db = new ZalreRex3DataContext();
             JavaScriptSerializer serializer = new JavaScriptSerializer();
-            object[] lar = (object[])serializer.DeserializeObject(jsonarray.ToString());
-            for (int i = 0; i < lar.Count(); i++)
+            object[] parsedobject = (object[])serializer.DeserializeObject(jsonarray.ToString());
+            for (int i = 0; i < parsedobject.Count(); i++)
             {
-                OfferStartDay NewOfferStartDay = serializer.ConvertToType<OfferStartDay>(lar[i]);
+                OfferStartDay NewOfferStartDay = serializer.ConvertToType<OfferStartDay>(parsedobject[i]);
                 NewOfferStartDay.Date_Add = DateTime.Now;
                 NewOfferStartDay.UserID_Add = _UserID;
                 NewOfferStartDay.UserID_Edit = null;
@@ -339,38 +337,38 @@ namespace PelnoTec.WebService
         {
             ZalreRex3DataContext _db = new ZalreRex3DataContext();
             JavaScriptSerializer serializer = new JavaScriptSerializer();
-            object[] lar = (object[])serializer.DeserializeObject(jsonarray.ToString());
+            object[] parsedobject = (object[])serializer.DeserializeObject(jsonarray.ToString());
             var _list = new List<OfferPrice>();
-            for (int i = 0; i < lar.Count(); i++)
+            for (int i = 0; i < parsedobject.Count(); i++)
             {
 
-                OfferPrice NewOfferStartDay = serializer.ConvertToType<OfferPrice>(lar[i]);
-                NewOfferStartDay.Date_Add = DateTime.Now;
-                NewOfferStartDay.UserID_Add = _UserID;
-                NewOfferStartDay.UserID_Edit = null;
-                _list.Add(NewOfferStartDay);
-                _db.OfferPrices.InsertOnSubmit(NewOfferStartDay);
+                OfferPrice NewOfferPrice = serializer.ConvertToType<OfferPrice>(parsedobject[i]);
+                NewOfferPrice.Date_Add = DateTime.Now;
+                NewOfferPrice.UserID_Add = _UserID;
+                NewOfferPrice.UserID_Edit = null;
+                _list.Add(NewOfferPrice);
+                _db.OfferPrices.InsertOnSubmit(NewOfferPrice);
 
 
             }
             _db.SubmitChanges();
             _db.Refresh(RefreshMode.OverwriteCurrentValues);
 
-            var StartDate = _list.OrderBy(f => f.StartDate).FirstOrDefault();
-            var EndDate = _list.OrderByDescending(f => f.EndDate).FirstOrDefault();
-            var z = _db.Offers.FirstOrDefault(c => c.OfferID == _list.FirstOrDefault().OfferID);
-            z.StartDate = StartDate.StartDate;
-            z.EndDate = EndDate.EndDate;
-            if (z.EndDate > DateTime.Now && z.CloseDate > DateTime.Now && z.Show == true)
+            var firstPrice = _list.OrderBy(f => f.StartDate).FirstOrDefault();
+            var lastPrice = _list.OrderByDescending(f => f.EndDate).FirstOrDefault();
+            var offer = _db.Offers.FirstOrDefault(c => c.OfferID == _list.FirstOrDefault().OfferID);
+            offer.StartDate = firstPrice.StartDate;
+            offer.EndDate = lastPrice.EndDate;
+            if (offer.EndDate > DateTime.Now && offer.CloseDate > DateTime.Now && offer.Show == true)
             {
-                z.Active = true;
+                offer.Active = true;
             }
             else
             {
-                z.Active = false;
+                offer.Active = false;
 
             }
-            z.Date_Add = DateTime.Now;
+            offer.Date_Add = DateTime.Now;
             _db.SubmitChanges();
 
 

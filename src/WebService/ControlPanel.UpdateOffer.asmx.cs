@@ -81,8 +81,7 @@ namespace PelnoTec.WebService
             var parsedobject = (object[])jSerializer.DeserializeObject(jsonarray.ToString());
             for (int i = 0; i < parsedobject.Count(); i++)
             {
-                var temp = jSerializer.ConvertToType<OfferCategory>(parsedobject[i]);
-                _newList.Add(temp);
+                _newList.Add(jSerializer.ConvertToType<OfferCategory>(parsedobject[i]));
                
             }
             
@@ -123,8 +122,7 @@ namespace PelnoTec.WebService
             var parsedobject = (object[])jSerializer.DeserializeObject(jsonarray.ToString());
             for (int i = 0; i < parsedobject.Count(); i++)
             {
-                var temp = jSerializer.ConvertToType<OfferStartDay>(parsedobject[i]);
-                _newList.Add(temp);
+                _newList.Add(jSerializer.ConvertToType<OfferStartDay>(parsedobject[i]));
 
             }
 

@@ -33,16 +33,16 @@ namespace PelnoTec.WebService
 
             var _newList = new List<OfferDetails>();
 
-            List<OfferCity> NewList2 = new List<OfferCity>();
+            List<OfferCity> offerCities = new List<OfferCity>();
 
-            List<Country> NewList3 = new List<Country>();
+            List<Country> countries = new List<Country>();
 
 
-            var adult = (object[])ser.DeserializeObject(jsonarray.ToString());
+            var parsedobject = (object[])ser.DeserializeObject(jsonarray.ToString());
 
-            for (int i = 0; i < adult.Count(); i++)
+            for (int i = 0; i < parsedobject.Count(); i++)
             {
-                var obj = ser.ConvertToType<OfferDetails>(adult[i]);
+                var obj = ser.ConvertToType<OfferDetails>(parsedobject[i]);
                 _newList.Add(obj);
 
                 OfferCity city = new OfferCity
@@ -51,7 +51,7 @@ namespace PelnoTec.WebService
                     CityID = obj.CityID,
                     OfferID = obj.OfferID,
                 };
-                NewList2.Add(city);
+                offerCities.Add(city);
             }
 
             var _OfferID = _newList.Select(k => k.OfferID).Distinct().FirstOrDefault();
@@ -59,13 +59,13 @@ namespace PelnoTec.WebService
 
             //====================Hotel========================
 
-             var NewList = _newList.Where(x => x.DetailTypeID == 1).ToList();
+             var hotelDetails = _newList.Where(x => x.DetailTypeID == 1).ToList();
 
-             if (NewList.Count > 0)
+             if (hotelDetails.Count > 0)
              {
-                 List<OfferHotel> NewList2_Hotel = new List<OfferHotel>();
+                 List<OfferHotel> newHotels = new List<OfferHotel>();
 
-                 foreach(var item in NewList)
+                 foreach(var item in hotelDetails)
                  {
                     OfferHotel objOfferHotel=new OfferHotel
                     {
@@ -79,7 +79,7 @@ namespace PelnoTec.WebService
                         Sort = item.Sort,
                     };
 
-                     NewList2_Hotel.Add(objOfferHotel);
+                     newHotels.Add(objOfferHotel);
                  }
 
 
@@ -87,7 +87,7 @@ namespace PelnoTec.WebService
 
                  foreach (var item in _OfferHotel)
                  {
-                      var edit = NewList2_Hotel.Where(w => w.OfferHotelID == item.OfferHotelID).SingleOrDefault();
+                      var edit = newHotels.Where(w => w.OfferHotelID == item.OfferHotelID).SingleOrDefault();
 
                       if (edit != null)
                        {
@@ -142,14 +142,14 @@ namespace PelnoTec.WebService
 
              //=======================Level============================
 
-             var NewList1 = _newList.Where(x => x.DetailTypeID == 2).ToList();
+             var levelDetails = _newList.Where(x => x.DetailTypeID == 2).ToList();
 
-             if (NewList1.Count > 0)
+             if (levelDetails.Count > 0)
              {
                  
-                 List<OfferHotelLevel> NewList2_Level = new List<OfferHotelLevel>();
+                 List<OfferHotelLevel> newLevels = new List<OfferHotelLevel>();
 
-                 foreach (var item in NewList1)
+                 foreach (var item in levelDetails)
                  {
                      OfferHotelLevel objOfferHotelLevel = new OfferHotelLevel
                      {
@@ -164,14 +164,14 @@ namespace PelnoTec.WebService
                          CityID=item.CityID
                      };
 
-                     NewList2_Level.Add(objOfferHotelLevel);
+                     newLevels.Add(objOfferHotelLevel);
                  }
                  
                  var _OfferHotelLevel = db.OfferHotelLevels.Where(dd => dd.OfferID == _OfferID).ToList();
 
                  foreach (var item in _OfferHotelLevel)
                  {
-                     var edit = NewList2_Level.Where(w => w.OfferHotelLevelID == item.OfferHotelLevelID).SingleOrDefault();
+                     var edit = newLevels.Where(w => w.OfferHotelLevelID == item.OfferHotelLevelID).SingleOrDefault();
 
                      if (edit != null)
                      {
@@ -227,14 +227,14 @@ namespace PelnoTec.WebService
 
              //===========================Cruise========================
              
-             var NewList3_Cruise = _newList.Where(x => x.DetailTypeID == 3).ToList();
+             var cruiseDetails = _newList.Where(x => x.DetailTypeID == 3).ToList();
 
-             if (NewList3_Cruise.Count > 0)
+             if (cruiseDetails.Count > 0)
              {
 
-                 List<OfferCruise> NewList2_Cruise = new List<OfferCruise>();
+                 List<OfferCruise> newCruises = new List<OfferCruise>();
 
-                 foreach (var item in NewList3_Cruise)
+                 foreach (var item in cruiseDetails)
                  {
                      OfferCruise objOfferCruise = new OfferCruise
                      {
@@ -248,14 +248,14 @@ namespace PelnoTec.WebService
                          Sort = item.Sort,
                      };
 
-                     NewList2_Cruise.Add(objOfferCruise);
+                     newCruises.Add(objOfferCruise);
                  }
                 
-                 var _OfferCruise = db.OfferCruises.Where(dd => dd.OfferID == NewList2_Cruise.FirstOrDefault().OfferID).ToList();
+                 var _OfferCruise = db.OfferCruises.Where(dd => dd.OfferID == newCruises.FirstOrDefault().OfferID).ToList();
 
                  foreach (var item in _OfferCruise)
                  {
-                     var edit = NewList2_Cruise.Where(w => w.OfferCruiseID == item.OfferCruiseID).SingleOrDefault();
+                     var edit = newCruises.Where(w => w.OfferCruiseID == item.OfferCruiseID).SingleOrDefault();
 
                      if (edit != null)
                      {
@@ -275,14 +275,14 @@ namespace PelnoTec.WebService
 
                          if (_OfferCruisesCities != null)
                          {
-                             _OfferCruisesCities.CityID = NewList3_Cruise.Where(w => w.ID == edit.OfferCruiseID).FirstOrDefault().CityID;
+                             _OfferCruisesCities.CityID = cruiseDetails.Where(w => w.ID == edit.OfferCruiseID).FirstOrDefault().CityID;
                              _OfferCruisesCities.PeriodID = edit.PeriodID;
                          }
                          else
                          {
                              OfferCruisesCity objOfferCruisesCity = new OfferCruisesCity
                              {
-                                 CityID = NewList3_Cruise.Where(w => w.ID == edit.OfferCruiseID).FirstOrDefault().CityID,
+                                 CityID = cruiseDetails.Where(w => w.ID == edit.OfferCruiseID).FirstOrDefault().CityID,
                                  OfferCruiseID = editsub.OfferCruiseID,
                                  Show = true,
                                  PeriodID = editsub.PeriodID
@@ -337,14 +337,14 @@ namespace PelnoTec.WebService
 
              //=============================Tour===========================
 
-             var NewList4 = _newList.Where(x => x.DetailTypeID == 4).ToList();
+             var tourDetails = _newList.Where(x => x.DetailTypeID == 4).ToList();
 
-             if (NewList4.Count > 0)
+             if (tourDetails.Count > 0)
              {
 
-                 List<OfferSightseeingtour> NewList4_Tour = new List<OfferSightseeingtour>();
+                 List<OfferSightseeingtour> newTours = new List<OfferSightseeingtour>();
 
-                 foreach (var item in NewList4)
+                 foreach (var item in tourDetails)
                  {
                      OfferSightseeingtour objOfferSightseeingtour = new OfferSightseeingtour
                      {
@@ -359,14 +359,14 @@ namespace PelnoTec.WebService
                          Sort = item.Sort,
                      };
 
-                     NewList4_Tour.Add(objOfferSightseeingtour);
+                     newTours.Add(objOfferSightseeingtour);
                  }
 
-                 var _OfferSightseeingtour = db.OfferSightseeingtours.Where(dd => dd.OfferID == NewList4_Tour.FirstOrDefault().OfferID).ToList();
+                 var _OfferSightseeingtour = db.OfferSightseeingtours.Where(dd => dd.OfferID == newTours.FirstOrDefault().OfferID).ToList();
 
                  foreach (var item in _OfferSightseeingtour)
                  {
-                     var edit = NewList4_Tour.Where(w => w.OfferSightseeingtoursID == item.OfferSightseeingtoursID).SingleOrDefault();
+                     var edit = newTours.Where(w => w.OfferSightseeingtoursID == item.OfferSightseeingtoursID).SingleOrDefault();
 
                      if (edit != null)
                      {
@@ -419,14 +419,14 @@ namespace PelnoTec.WebService
 
              //================================General========================
 
-             var NewList5 = _newList.Where(x => x.DetailTypeID == 5).ToList();
+             var generalDetails = _newList.Where(x => x.DetailTypeID == 5).ToList();
 
-             if (NewList5.Count > 0)
+             if (generalDetails.Count > 0)
              {
 
-                 List<OfferGeneralDetail> NewList2_Hotel = new List<OfferGeneralDetail>();
+                 List<OfferGeneralDetail> newGeneralDetails = new List<OfferGeneralDetail>();
 
-                 foreach (var item in NewList5)
+                 foreach (var item in generalDetails)
                  {
                      OfferGeneralDetail objOfferGeneralDetail = new OfferGeneralDetail
                      {
@@ -442,15 +442,15 @@ namespace PelnoTec.WebService
                          CountryID=item.CountryID
                      };
 
-                     NewList2_Hotel.Add(objOfferGeneralDetail);
+                     newGeneralDetails.Add(objOfferGeneralDetail);
                  }
 
 
-                 var _OfferGeneralDetail = db.OfferGeneralDetails.Where(dd => dd.OfferID == NewList2_Hotel.FirstOrDefault().OfferID).ToList();
+                 var _OfferGeneralDetail = db.OfferGeneralDetails.Where(dd => dd.OfferID == newGeneralDetails.FirstOrDefault().OfferID).ToList();
 
                  foreach (var item in _OfferGeneralDetail)
                  {
-                     var edit = NewList2_Hotel.Where(w => w.OfferGeneralDetailsID == item.OfferGeneralDetailsID).SingleOrDefault();
+                     var edit = newGeneralDetails.Where(w => w.OfferGeneralDetailsID == item.OfferGeneralDetailsID).SingleOrDefault();
 
                      if (edit != null)
                      {
@@ -485,8 +485,8 @@ namespace PelnoTec.WebService
                  }
              }
 
-             var Add5_new = _newList.Where(x => x.ID == 0 && x.DetailTypeID == 5).ToList();
-             foreach (var item in Add5_new)
+             var AddGeneral_new = _newList.Where(x => x.ID == 0 && x.DetailTypeID == 5).ToList();
+             foreach (var item in AddGeneral_new)
              {
 
                  var t = new OfferGeneralDetail();
@@ -505,9 +505,9 @@ namespace PelnoTec.WebService
              }
 
 
-             var OfferCities = db.OfferCities.Where(x=>x.OfferID==_newList.FirstOrDefault().OfferID).ToList();
+             var oldOfferCities = db.OfferCities.Where(x=>x.OfferID==_newList.FirstOrDefault().OfferID).ToList();
 
-             foreach (var item in OfferCities)
+             foreach (var item in oldOfferCities)
              {
                  db.OfferCities.DeleteOnSubmit(item);
              }
@@ -515,15 +515,15 @@ namespace PelnoTec.WebService
              db.SubmitChanges();
              db.Refresh(RefreshMode.OverwriteCurrentValues);
 
-             var _NewList2 = NewList2.Distinct().ToList();
+             var distinctCities = offerCities.Distinct().ToList();
 
-             foreach (var item in _NewList2)
+             foreach (var item in distinctCities)
              {
                  db.OfferCities.InsertOnSubmit(item);
 
-                 var s = db.Countries.Where(x => x.CountryID == item.CountryID).FirstOrDefault();
+                 var country = db.Countries.Where(x => x.CountryID == item.CountryID).FirstOrDefault();
 
-                 NewList3.Add(s);
+                 countries.Add(country);
 
              }
 
@@ -531,7 +531,7 @@ namespace PelnoTec.WebService
              db.Refresh(RefreshMode.OverwriteCurrentValues);
 
 
-             List<Country> NewList3Un = NewList3.Distinct().ToList<Country>();
+             List<Country> distinctCountries = countries.Distinct().ToList();
              var offer = db.Offers.Where(x => x.OfferID == _newList.FirstOrDefault().OfferID).FirstOrDefault();
 
              if (offer.OfferTypeID == 1 || offer.OfferTypeID == 2)
@@ -547,22 +547,22 @@ namespace PelnoTec.WebService
              }
              else
              {
-                 if (NewList3Un.Count() == 1)
+                 if (distinctCountries.Count() == 1)
                  {
                      //all--local==3
                      if ((db.Cities.Where(x => x.CityID == offer.Company.CityID).FirstOrDefault().CountryID == offer.TargetNationaltyID
-                         && NewList3Un.FirstOrDefault().CountryID == offer.TargetNationaltyID)
+                         && distinctCountries.FirstOrDefault().CountryID == offer.TargetNationaltyID)
                          || (offer.TargetNationaltyID == null
-                         && NewList3Un.FirstOrDefault().CountryID == db.Cities.Where(x => x.CityID == offer.Company.CityID).FirstOrDefault().CountryID))
+                         && distinctCountries.FirstOrDefault().CountryID == db.Cities.Where(x => x.CityID == offer.Company.CityID).FirstOrDefault().CountryID))
                     {
                         offer.OfferSectionID = 3;
                     }
 
                      //all--out==4
                      else if ((db.Cities.Where(x => x.CityID == offer.Company.CityID).FirstOrDefault().CountryID == offer.TargetNationaltyID
-                         && NewList3Un.FirstOrDefault().CountryID != offer.TargetNationaltyID)
+                         && distinctCountries.FirstOrDefault().CountryID != offer.TargetNationaltyID)
                          || (offer.TargetNationaltyID == null
-                         && NewList3Un.FirstOrDefault().CountryID != db.Cities.Where(x => x.CityID == offer.Company.CityID).FirstOrDefault().CountryID))
+                         && distinctCountries.FirstOrDefault().CountryID != db.Cities.Where(x => x.CityID == offer.Company.CityID).FirstOrDefault().CountryID))
                     {
                         offer.OfferSectionID = 4;
                     }
@@ -573,10 +573,10 @@ namespace PelnoTec.WebService
                  }
                  //mixed[all or som one]--out=5
 
-                 if (NewList3Un.Count() > 1)
+                 if (distinctCountries.Count() > 1)
                 {
-                    var out4 = NewList3Un.Where(t => t.CountryID != offer.TargetNationaltyID).FirstOrDefault();
-                    if (out4 == null)
+                    var foreignCountry = distinctCountries.Where(t => t.CountryID != offer.TargetNationaltyID).FirstOrDefault();
+                    if (foreignCountry == null)
                         offer.OfferSectionID = 4;
                     else
                         offer.OfferSectionID = 5;

@@ -27,13 +27,10 @@ namespace PelnoTec.WebService
             var serializer = new JavaScriptSerializer();
             var _newList = new List<OfferPrice>();
 
-            object[] o = (object[])serializer.DeserializeObject(jsonarray.ToString());
-            var _list = new List<OfferPrice>();
-            for (int i = 0; i < o.Count(); i++)
+            object[] parsedobject = (object[])serializer.DeserializeObject(jsonarray.ToString());
+            for (int i = 0; i < parsedobject.Count(); i++)
             {
-                var offerPrice = serializer.ConvertToType<OfferPrice>(o[i]);
-                _newList.Add(offerPrice);
-                _list.Add(offerPrice);
+                _newList.Add(serializer.ConvertToType<OfferPrice>(parsedobject[i]));
             }
 
             var oldList = (from d in _dbContext.OfferPrices
@@ -87,14 +84,14 @@ namespace PelnoTec.WebService
             _dbContext.SubmitChanges();
             _dbContext.Refresh(RefreshMode.OverwriteCurrentValues);
 
-            var startDate = _list.OrderBy(f => f.StartDate).FirstOrDefault();
-            var endDate = _list.OrderByDescending(f => f.EndDate).FirstOrDefault();
+            var firstPrice = _newList.OrderBy(f => f.StartDate).FirstOrDefault();
+            var lastPrice = _newList.OrderByDescending(f => f.EndDate).FirstOrDefault();
 
-            var offerData = _dbContext.Offers.FirstOrDefault(c => c.OfferID == _list.FirstOrDefault().OfferID);
-            if (_list.Count > 0)
+            var offerData = _dbContext.Offers.FirstOrDefault(c => c.OfferID == _newList.FirstOrDefault().OfferID);
+            if (_newList.Count > 0)
             {
-                offerData.StartDate = startDate.StartDate;
-                offerData.EndDate = endDate.EndDate;
+                offerData.StartDate = firstPrice.StartDate;
+                offerData.EndDate = lastPrice.EndDate;
                 if (offerData.EndDate > DateTime.Now && offerData.CloseDate > DateTime.Now && offerData.Show ==true)
                 {
                     offerData.Active = true;
