@@ -331,7 +331,7 @@ namespace PelnoTec.WebService
                 t.UserID_Add = _UserID;
                 db.OfferCruises.InsertOnSubmit(t);
                 db.SubmitChanges();
-                db.OfferCruisesCities.InsertOnSubmit(new OfferCruisesCity { CityID = item.CityID, OfferCruiseID = t.OfferCruiseID, Show = true, PeriodID = item.PeriodID });
+                db.OfferCruisesCities.InsertOnSubmit(new OfferCruisesCity { CityID = item.CityID, OfferCruise = t, Show = true, PeriodID = item.PeriodID });
                                  
              }
 
